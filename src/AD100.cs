@@ -37,7 +37,7 @@ public class AD100 : MonoBehaviour
     /// <summary>
     /// Starts on; it must match AudioListener.volume, which is global.
     /// </summary>
-    private bool isOn = true;
+    private static bool isOn = true;
     public void SoundCtl()
     {
         if (isOn)
